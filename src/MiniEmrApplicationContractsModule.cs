@@ -1,0 +1,8 @@
+using Volo.Abp.Modularity;
+
+namespace Melteria.MiniEmr
+{
+    public class MiniEmrApplicationContractsModule : AbpModule
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Volo.Abp.Modularity;
+
+namespace Melteria.Shared
+{
+    public class sharedHttpApiClientModule : AbpModule
+    {
+    }
+}
