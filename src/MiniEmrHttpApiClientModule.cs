@@ -13,7 +13,7 @@ namespace Melteria.MiniEmr
     /// <summary>
     /// ABP configures these modules before this one, so their services already exist.
     /// </summary>
-    [DependsOn(typeof(sharedHttpApiClientModule), typeof(MiniEmrApplicationContractsModule), typeof(AbpHttpClientModule))]
+    [DependsOn(typeof(SharedHttpApiClientModule), typeof(MiniEmrApplicationContractsModule), typeof(AbpHttpClientModule))]
     public class MiniEmrHttpApiClientModule : AbpModule
     {
         public override void ConfigureServices(ServiceConfigurationContext context)

@@ -2,7 +2,7 @@ using Volo.Abp.Modularity;
 
 namespace Melteria.Shared
 {
-    public class sharedHttpApiClientModule : AbpModule
+    public class SharedHttpApiClientModule : AbpModule
     {
     }
 }
